@@ -65,7 +65,7 @@ public class SF_oS_MOTION_VendorOUT_1Byte
 	// Type : VAR
 
 	[__Field(FieldType.FunctionBlock, 500, 195, 0, false)]
-	public SF_oS_PROFILE_OUT_1Byte SF_oS_PROFILE_OUT_1Byte_1;
+	public SF_oS_PROFILE_OUT_1Byte SF_oS_PROFILE_OUT_1Byte_1 = new SF_oS_PROFILE_OUT_1Byte();
 
 	// Type : VAR_CONSTANT
 
