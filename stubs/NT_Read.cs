@@ -8,11 +8,11 @@ public static class NT_Read
 
 	public static void Map(byte profileID, short instanceID, byte functionSetID, byte value)
 	{
-		lock (mapped) mapped[(profileID, instanceID, functionSetID)] = value;
+		mapped[(profileID, instanceID, functionSetID)] = value;
 	}
 
 	public static byte? Read(byte profileID, short instanceID, byte functionSetID)
 	{
-		lock (mapped) return mapped.TryGetValue((profileID, instanceID, functionSetID), out byte value) ? value : null;
+		return mapped.TryGetValue((profileID, instanceID, functionSetID), out byte value) ? value : null;
 	}
 }
