@@ -12,5 +12,6 @@ while ((line = Console.ReadLine()) != null)
 	block.S_AxisID = short.Parse(input[1]);
 	block.S_VendorOUT_1Byte = byte.Parse(input[2]);
 	block.__SF_oS_MOTION_VendorOUT_1Byte();
-	Console.WriteLine($"Ready {block.Ready} Error {block.Error} DiagCode {block.DiagCode} NT-Read {NT_Read.Read(1, block.S_AxisID, 19)?.ToString() ?? "-"}");
+	var profile = block.SF_oS_PROFILE_OUT_1Byte_1;
+	Console.WriteLine($"Ready {block.Ready} Error {block.Error} DiagCode {block.DiagCode} NT-Read {NT_Read.Read(profile.S_ProfileID, profile.S_InstanceID, profile.S_FunctionSetID)?.ToString() ?? "-"}");
 }
